@@ -1,0 +1,537 @@
+using System.IO;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Web;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Md5Creator.Properties;
+
+namespace Md5Creator
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Compares the SHA-1 text in txtSHA1HashData against a fixed table of known disc-image
+        /// checksums for several languages. On a match it writes the edition, architecture,
+        /// language and original file name into lblTitle6. Every comparison is a separate if with
+        /// no else, so all of them run on each call, even after a match.
+        /// </summary>
+        private void Hash20()
+        {
+            // Comparison uses string ==, which is ordinal and case-sensitive. The input must be
+            // exactly 40 uppercase hexadecimal characters with no spaces, prefixes or line breaks.
+            // For example, "342f170a..." in lowercase, or the correct value with a trailing space,
+            // matches nothing here.
+            if (txtSHA1HashData.Text == "342F170AC0A942A97CD0178CFD83B101ACE439C7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_professional_n_x86_dvd_x16-13572.iso";
+            // Runs after every comparison, not only after a match. textBox1 is assigned once per
+            // entry, 239 times per call, and each assignment raises TextChanged if its text
+            // differs. A handler on that event sees the intermediate values while the method runs.
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "266932CF46CD09FA9E830B72F5D98AC48C3E42FE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_professional_n_x64_dvd_x16-13574.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "78DA7063BEF83E0FC417D183638801D845584D32") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_home_premium_n_x86_dvd_x16-13481.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "17381751F2167198B1859ED10F28C0C48AA129CB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_home_premium_n_x64_dvd_x16-13483.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CF7A691ECB2B4CC27060B1ABB62FD631B676A0E8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_enterprise_n_x86_dvd_x16-12064.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F9DE4D220CC15A782233D1DC57AAE797C752FA80") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_enterprise_n_x64_dvd_x16-12072.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BD797E6E156DD381592FF154D0C3E3C542F45D48") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_ultimate_x86_dvd_x15-65935.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EB8FA1BA703385F93BCDE7840909B4738B29E4C6") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_ultimate_x64_dvd_x15-65936.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "71CA881C0ADB05CC06CADA5E11B0103BA930BCBB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_starter_x86_dvd_x15-69370.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2338477388665EDC6CC910C30AC8C0B3E93EB721") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_professional_x64_dvd_x15-65819.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3342C3EF0A3B84D3213CC045616A9B1BA451CD4C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_professional_x86_dvd_x15-65818.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "29D26EEBADE8F559AEC4C7F6414177AE66966DCE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_home_premium_x86_dvd_x15-65746.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AD0ED45F889C1486A980E6D1322A8F72B17639B1") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_home_premium_x64_dvd_x15-65747.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E97DD613F9CD86ECE968797D6825610441D7EA72") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_home_basic_x86_dvd_x15-65668.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "215E3439627B9D8ED508FD0A889EA9B2C6F21BBA") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x64) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_enterprise_x64_dvd_x15-70838.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E790D7FB2B065080034AF6C7336FD4ADB05A4B9D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x86) - DVD (Hungarian) " + "\r\n" + @"File Name: hu_windows_7_enterprise_x86_dvd_x15-70834.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Italian entries start here. The Service Pack 1 releases come first and use a "u_"
+            // part in the file name. The original releases follow with "x15-" or "x16-" parts.
+            if (txtSHA1HashData.Text == "216EA259F22CAC75F21B4878599E1507FC1E01E8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_n_with_sp1_x64_dvd_u_677551.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "518E666EF29D8EE9DC6A1335739687B6407AC9D2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_n_with_sp1_x86_dvd_u_677605.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9AF84E5A557C30F9D0C10BDC5FED339A7159F830") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_with_sp1_x64_dvd_u_677356.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3378D4BFDBAB850407AB6047B68FA9CBB2275B75") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_with_sp1_x86_dvd_u_677443.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2B47EFB5C043E508D5BBC91DEFF7C9851AC2D8A2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_starter_n_with_sp1_x86_dvd_u_678435.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F43E6CCB2520A65C91B86DA6AB31662221C922DA") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_starter_with_sp1_x86_dvd_u_678331.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "944A36B139DA2E0B675BE47A5EB792B73C5FB40E") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_n_with_sp1_x64_dvd_u_677209.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DA3D9BF302D9DD93A40710F7580B96AEEB3D72F2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_n_with_sp1_x86_dvd_u_677354.iso";
+            textBox1.Text = lblTitle6.Text;
+            // "VL Build" is part of the description and the file name, not a separate field. It is
+            // told apart from the plain Professional entry only by its checksum.
+            if (txtSHA1HashData.Text == "757B1DFBD1E041931DD0885516A3DFF09B957D0D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_with_sp1_vl_build_x86_dvd_u_677781.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "80C6BDDDD2A4D5F033CB1DC862B6869D207EC710") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_with_sp1_vl_build_x64_dvd_u_677841.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C4C4A6493E2C45649BAF75A045CA922DB0C7CA58") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_with_sp1_x64_dvd_u_676945.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E35566B2668EA67201B891F517A2C31F8C6BAF62") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_with_sp1_x86_dvd_u_677088.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9B3779CB151EE5BE76EC3C1EF8C8B677F08B0E6C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_n_with_sp1_x86_dvd_u_676932.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "86050E0BAF6BF8DC2ACEBB923E7C83A566CFC73F") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_n_with_sp1_x64_dvd_u_676826.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "28146AB9CC13972DDDFA6A007BCD28822AF866D9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_with_sp1_x64_dvd_u_676543.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "07B5CBD18869C7FBF8B7CBFCBD10C807BA20CA42") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_with_sp1_x86_dvd_u_676702.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7DE0F9B41B309009A94638F4705EC770F0D554E7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_basic_with_sp1_x86_dvd_u_676477.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6B912FDEB48B0560A718F2C00BD511A9BA4732EB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_n_with_sp1_x64_dvd_u_677737.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "33CD1ABC7C205A1DEED93DB4DC4A7F29E84064EE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_n_with_sp1_x86_dvd_u_677735.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A7957DA67D5FD9CD3EE95B9D0299A330C66651D4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_with_sp1_x64_dvd_u_677660.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AE3FEE1CF2964FD4DD95BB21F0780E8AB0FD9A02") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_with_sp1_x86_dvd_u_677749.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Italian releases without Service Pack 1 begin here. The same edition and
+            // architecture appear again with a different checksum, so both the SP1 and non-SP1
+            // lines must stay.
+            if (txtSHA1HashData.Text == "01C6B9E609612CCE280DCA71CF8C58100117A4BB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_vl_build_x64_dvd_x15-71133.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "40E0EF931840B2A19F442D787EF6AFD8D6F3D262") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_vl_build_x86_dvd_x15-71129.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "13DB1AEB636EFBE66FA13FF3683C538FFF23FBCB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_n_x86_dvd_x16-13654.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FC3C4080C72476DEF703846ECF78B53315CB4135") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_n_x86_dvd_x16-13484.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "72C4FBDCA9D5C90EDFAF1142FD8FFC8D5712536B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_n_x64_dvd_x16-12088.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "86D9582221A04D19DE906E5E07A673CBC16816F0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_n_x64_dvd_x16-13578.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "957FEFCA65F8E0C585713FCBD8708EA9D4944107") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_n_x64_dvd_x16-13655.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D610D55BC711CB1BF3D9A02FC9A56412BECB85D2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_n_x64_dvd_x16-13486.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9C66D9B03A0212DA4A8E51322E5AF7815C2B3716") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_starter_n_x86_dvd_x16-15939.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A037CD662AC16C61FB0D95AC68EE9C1C8CFC3D15") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_n_x86_dvd_x16-13576.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "12FA14E969B8737019F359446EF78DAC988CDC17") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_n_x86_dvd_x16-12080.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1249BBB74950A6C246A1DA06AB643E512B003520") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_x86_dvd_x15-65820.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D97E66F01C8B39A79014947957EDC2FABB0A0ECF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_basic_x86_dvd_x15-65670.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C45D8F767A5CE9BFC830B13B5EC1C7A751EC3FA6") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_x64_dvd_x15-65749.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EBB11BEE7C530C8A5035B7403BF3606A4D50D5D7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_home_premium_x86_dvd_x15-65748.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8AF30CC44CEB9A369CDA4BA5F54F67DE8A684477") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_x64_dvd_x15-65938.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3E9F180BDDA0FB3521A35EF242B5725DB9EDCE61") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_professional_x64_dvd_x15-65821.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6FCB07BC67750A9D62DF74BBEEA734CB2C05AAFB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_starter_x86_dvd_x15-69371.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8A731FC97A30B5D93B59B8F6F5DBFFFBA4DDC281") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x64) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_x64_dvd_x15-70846.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4A57CA63C6302EB98B9CB15809B402B06CC1385A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_enterprise_x86_dvd_x15-70842.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DFCA36EEAE8728634535FF17CA202CD501C5BD10") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Italian) " + "\r\n" + @"File Name: it_windows_7_ultimate_x86_dvd_x15-65937.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Japanese entries start here. This group has no N or K editions. The SP1 releases
+            // come first, then the original releases from the VL Build entry onward.
+            if (txtSHA1HashData.Text == "643F7D12FF4B412E40C35BBB17B5BC11379E8C73") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_ultimate_with_sp1_x64_dvd_u_677372.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "19E0B9F78165731FC862EACCA7F1801D6ECA7980") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_ultimate_with_sp1_x86_dvd_u_677445.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E5B6FBCE404B7FAA176E4F3BF09EF80198BD6779") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_starter_with_sp1_x86_dvd_u_678344.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FD3323ECEF5D608FB08F7C244ED7D91F814F07C5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_with_sp1_vl_build_x86_dvd_u_677786.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2A517395F58FBAEB30296BE8D91ED5E0A93BB0FB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_with_sp1_vl_build_x64_dvd_u_677851.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6F49562DD43A5DBC13C17C993C8D6BA63FD31013") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_with_sp1_x64_dvd_u_676951.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C564E598A63FA142D620E4C84AE6518872EC64C4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_with_sp1_x86_dvd_u_677095.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C63F355ECBB8F422A348F592CFB932942AA0D34B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_premium_with_sp1_x64_dvd_u_676548.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "01DC38697290E03A1910A76A70928C05A1CA8C2D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_premium_with_sp1_x86_dvd_u_676708.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3522695EB52A73F51CCF48149DDE75BAD084C1D2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_basic_with_sp1_x86_dvd_u_676480.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "97B7AC0F639DA75763C781BB2C07D0D73EB7BA03") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_enterprise_with_sp1_x64_dvd_u_677662.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B7AE126C5FB6ABEEF7CC56E5BAF5913257D5B693") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_enterprise_with_sp1_x86_dvd_u_677757.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Japanese releases without Service Pack 1 begin here.
+            if (txtSHA1HashData.Text == "DF33B703ECB55269EBD3BA8D9761F072CD66327B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_vl_build_x64_dvd_x15-71141.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "08A3B72E3812A6C7A803E0B41EACA875F7D38F4D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_vl_build_x86_dvd_x15-71137.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "31E8C0182DCB6F9F060195A7F1EF0F2AE2722DE5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_ultimate_x86_dvd_x15-65939.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "64C34A3E0542F278A8FCE232D09A62793F023AAF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_ultimate_x64_dvd_x15-65940.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0CFD9AA69D9464D9D68AF31B537A40B2CCD77DB7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_starter_x86_dvd_x15-69372.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FFC6553883B0652EBBFEB7AEDF65C941BCB1AA20") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_x86_dvd_x15-65822.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "52BDF045D97923562F8ACC09B1ACE218FCD618C5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_professional_x64_dvd_x15-65823.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "20D495EC951F1F402D3651BFB98D362A06D8474C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_premium_x86_dvd_x15-65750.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A52CD4DA7161E8765A6F1BA221722EDA473521C3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_premium_x64_dvd_x15-65751.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "87604B0CEDDCDEBE3761649F1121F5FF0F230C04") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_home_basic_x86_dvd_x15-65672.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C5DDDAAF2103DBBC082948049932AA0D66AE63B9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x64) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_enterprise_x64_dvd_x15-70854.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6B73FBD4582FE6E1A15E998CD0A94FF84FE10FC1") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x86) - DVD (Japanese) " + "\r\n" + @"File Name: ja_windows_7_enterprise_x86_dvd_x15-70850.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Korean entries start here. Editions are marked K or KN instead of N. K and KN differ
+            // by one letter, and the checksum alone decides which one is shown.
+            if (txtSHA1HashData.Text == "A2E3FE457E70FCA917BD95BE7B02D7656349E951") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate KN with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_kn_with_sp1_x86_dvd_u_677523.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E32256A32689398FF8741B67F40464E40CEC30AC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate KN with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_kn_with_sp1_x64_dvd_u_677517.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Ultimate K follows Ultimate KN here. Both match on the full checksum, so there is no
+            // prefix relation between the "K" and "KN" labels.
+            if (txtSHA1HashData.Text == "D7153A39D4377807B94CA4F7BE22225785013BCF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate K with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_k_with_sp1_x86_dvd_u_677508.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DEABC2B531EC84FB0C962ACA9A89BDAC6B141DC0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate K with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_k_with_sp1_x64_dvd_u_677502.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "04F4FB2ACB62A14D6E7DDA4A4BB0C4AF98F0AE87") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter KN with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_starter_kn_with_sp1_x86_dvd_u_678255.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8814C95326FE9FF044ACE7EF67223957EBF00AC8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter K with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_starter_k_with_sp1_x86_dvd_u_678554.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7A2945FD3028EFE95C3C3F9F05888367CBEAB37A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional KN with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_kn_with_sp1_x86_dvd_u_677220.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6F51CBAC014987478088719DFCF65BD6F3D34E2D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional KN with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_kn_with_sp1_x64_dvd_u_677208.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0ACEFD380A90AB2D9CECF985D3B54DA5B6B115E2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional K with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_k_with_sp1_x86_dvd_u_677184.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "575AF2A4A6125B6E9F69F80DFD2184D9684D9548") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional K with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_k_with_sp1_x64_dvd_u_677155.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0CB664D0C4AB5D13F96548DC805124646506C28A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium KN with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_kn_with_sp1_x86_dvd_u_676823.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "10881E4A78237EE938D59A384D2E5AA7DECE4BC8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium KN with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_kn_with_sp1_x64_dvd_u_676818.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D3D322B3A8502DECA0CF2601061F46FF7737A3A9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium K with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_k_with_sp1_x86_dvd_u_676814.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A978DBEB5F4CD1219749213FA1D56E469847587B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium K with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_k_with_sp1_x64_dvd_u_676808.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "809B6CD8C4A19EFD3B52C5B56E8E14E6D613BF2D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise KN with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_kn_with_sp1_x86_dvd_u_677740.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "711223EF77893BD9ECC662625741D682CEE9B0DC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise KN with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_kn_with_sp1_x64_dvd_u_677736.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C4D5C1F991CF65E38B44FC43B8FDB74E605443DB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise K with Service Pack 1 (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_k_with_sp1_x86_dvd_u_677732.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FD0B96E2E133E65E3243811FEFC1D6BDF74E9C75") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise K with Service Pack 1 (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_k_with_sp1_x64_dvd_u_677728.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Korean releases without Service Pack 1 begin here. Starter appears only as x86 in
+            // every group of this table.
+            if (txtSHA1HashData.Text == "2E650B1724F41D11B76AB863C9F0627A8EC8F620") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter KN (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_starter_kn_x86_dvd_x15-69384.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1E3B8C78E3DE8991C2F7007E55877F75D0889D45") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter K (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_starter_k_x86_dvd_x15-69383.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0EA665F086E85069CDC0F632C1AD6469D80A8C08") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate KN (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_kn_x86_dvd_x15-65971.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "16138814DA9ACD515085CEED4E5F6ADBB02156A3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate K (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_k_x64_dvd_x15-65970.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2F995058464CBFB419C3A698AEFAB8FB30764739") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate KN (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_kn_x64_dvd_x15-65972.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "55053DEAF98C218FC2FAEDF6A2C51E8442DA2F03") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate K (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_ultimate_k_x86_dvd_x15-65969.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "41624A039B4D4386CE373E0D1B1521474E70AA6C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional KN (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_kn_x64_dvd_x15-65856.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5A89F62A2C6CDBFF51BD81637988E28E1AA85B38") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional KN (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_kn_x86_dvd_x15-65855.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1333F7D7B411AD8DDD8B6366CDA0BAA4CED02250") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional K (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_k_x64_dvd_x15-65854.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "81F1A9B968A830A72102FE773794992EE6AD8EF7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional K (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_professional_k_x86_dvd_x15-65853.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "768F99B4A52F2EBEFCCFF0302368384EECC78E70") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium KN (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_kn_x64_dvd_x15-65783.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EDB9276D06E3F971BCBFDBAE6D3EB5BEACD4E27A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium K (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_k_x64_dvd_x15-65781.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7AB010D84A320D339A9CD7A082F8960B2DF3A7C9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium K (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_k_x86_dvd_x15-65780.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "110B18CE57E3B7C0B8707E62E12ADD6DA853D09A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium KN (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_home_premium_kn_x86_dvd_x15-65782.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "194DA113F9ACCFCA5F27D66CB187631E24BE244E") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise K (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_k_x64_dvd_x15-72824.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FA77F6D2207DA3B65B18F31F4BECDAF3D83FFAF4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise KN (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_kn_x86_dvd_x15-71520.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F46C9599AF3DDE0436A16AE64992458DF5D52640") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise K (x86) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_k_x86_dvd_x15-72823.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "686B8C66BBC6D39312E3862E2413210748EF45DD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise KN (x64) - DVD (Korean) " + "\r\n" + @"File Name: ko_windows_7_enterprise_kn_x64_dvd_x15-71524.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Latvian entries start here, with SP1 releases first and then the original releases.
+            if (txtSHA1HashData.Text == "CF93344E239BAFC45287B38511E0D816619C52AC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_n_with_sp1_x86_dvd_u_677607.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9DC3E3CC0D6D40D77F702F8CA5DA41945AC50579") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_n_with_sp1_x64_dvd_u_677553.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "436AF00FCF6E026BA7EF9861B74D67643269C2E5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_with_sp1_x64_dvd_u_677302.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "32D05111A894CF4DCAAB8AD4359CD4E1F6B54799") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_with_sp1_x86_dvd_u_677449.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8CA3EF3E605B5D2D8346CC60F36E8AE750BA33DC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_starter_n_with_sp1_x86_dvd_u_678462.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BA21560D866CCDC9491DB9C0C467A4B45C7B0431") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_starter_with_sp1_x86_dvd_u_678374.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2233097490C403064085EBC612CF8E0DA588922F") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_n_with_sp1_x64_dvd_u_677182.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4E7E7137DC2290182CCC7CAA45D6A3D6CF721E17") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_n_with_sp1_x86_dvd_u_677285.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AFD4C8D9FF533CD92BC3C718A298C118BF8347F7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_with_sp1_vl_build_x86_dvd_u_677797.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "37558AD0AB684497211EDD82D30C3BDF5A05CD25") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_with_sp1_vl_build_x64_dvd_u_677872.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "38314AD461DAA179CD42710E83FBA10DE3969D95") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_with_sp1_x64_dvd_u_676917.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9F24FBEE0D133C4107EEDD3663BBF941EC0F4C73") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_with_sp1_x86_dvd_u_677067.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FC213EA053CAE5657B7267818E234DFACAD56A73") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_n_with_sp1_x86_dvd_u_676877.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0E7A7DE8ED02755043C5EA21985955DD94BD1168") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_n_with_sp1_x64_dvd_u_676830.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "02D126EA9CB27E15F01329E78CFA3E18B6C66B68") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_with_sp1_x64_dvd_u_676523.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "804344462540B5DDC82F2558ADBE28BEE673C55C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_with_sp1_x86_dvd_u_676720.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BEA78E0C717ED03AF7C7D6533A4A341CF4ADF6BB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_basic_with_sp1_x86_dvd_u_676476.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "655414BED3487CC31BFC1FE3D33A209A82ECCFEC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_n_with_sp1_x64_dvd_u_677752.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F7D29C489DDFF331EE356E8D6B1F69B289A3DA69") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_n_with_sp1_x86_dvd_u_677750.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F2B002A74FE0B90967F7F4CF2FF50F7A1FBD9E05") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_with_sp1_x64_dvd_u_677664.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "968BD4C52758D4B4E1143532689449CC33AF9CFB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_with_sp1_x86_dvd_u_677677.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Latvian releases without Service Pack 1 begin here.
+            if (txtSHA1HashData.Text == "CBB6454704060DBBD70157582F698CA24361880D") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_vl_build_x86_dvd_x15-70985.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AA3B74EC98CB630649E6FD316E750BC6EE1EFD30") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_vl_build_x64_dvd_x15-70989.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DCFB6BBAC3C1EA3D586B92891450A52CCA25B849") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_n_x86_dvd_x16-13656.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EE281CA25EDA15E5EF757358A53025D44E36D1F4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_n_x64_dvd_x16-13657.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E1154D01F6CBE4A6F99632B288F9627D31038EA9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_starter_n_x86_dvd_x16-15940.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4F85A064953129A30A17800C12512277D7EBFBA4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_n_x86_dvd_x16-13580.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F6A88648671FA11F0E87ECD7B4B4832E91BDB445") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_n_x64_dvd_x16-13582.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8FAB31CFB6DAF4607E042FA71E5C7D5F1BE42EDD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_n_x86_dvd_x16-13488.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7CC2DE28524584DBFA2AE3F8B1ABB4B0CFC4F097") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_n_x64_dvd_x16-13490.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "15B5F9CC1823C2189307D56DB4FB151572013FFF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_n_x64_dvd_x16-11895.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "83EE2D705E39F6260806F8673D984CD2FFD127F7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_n_x86_dvd_x16-11887.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9AB0E5C8CA7B8560B7B80589FE05851643B974F8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_x64_dvd_x15-66052.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "38AB68ECC51F49912689F8B4513F79BE907CC618") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_ultimate_x86_dvd_x15-66047.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1439D94EF01C26869A70C7C699F7DC393A5075F0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_starter_x86_dvd_x15-69373.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6F4866691A34EF2D80E9653BF42CD8524D38B4AC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_x64_dvd_x15-66050.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DDC84A1FBF99E5C595E30CFC6FBC85FB1DF367F3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_professional_x86_dvd_x15-66049.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CF2CBE6BEE93C4FF418581E533A666F8563D8AB0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_x86_dvd_x15-66048.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "026D6A57F43CDD7FD13E14C35ACA3F74F72A5761") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_premium_x64_dvd_x15-66051.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E723C4A1377A1BE615EC4A472FC2DBDCA90A79CC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_home_basic_x86_dvd_x15-65674.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "71814AAADA2958DBC2E3EBA49DCD6FE12C1CAF9B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x64) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_x64_dvd_x15-70701.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "61E2530E2D1143D6FFC42C1D5F6A015CFD173F77") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x86) - DVD (Latvian) " + "\r\n" + @"File Name: lv_windows_7_enterprise_x86_dvd_x15-70697.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Lithuanian entries start here, with SP1 releases first and then the original
+            // releases.
+            if (txtSHA1HashData.Text == "A93827138E8E64CE1B98C32DDF492B6C963A6029") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_n_with_sp1_x86_dvd_u_677606.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0BDDB529A800BF1063E6C1255EF9C167C1A25CAD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_n_with_sp1_x64_dvd_u_677552.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7BBF0F48937F4FCBBCA63DCE2CF2945CEC1D6BC5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_with_sp1_x64_dvd_u_677379.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A49B13DAEAF462B05756E0D6D45AA29DA0BD142C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_with_sp1_x86_dvd_u_677447.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "669F564EFA12CFF778D866BC36F15623EDBEA98A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_starter_n_with_sp1_x86_dvd_u_678448.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8B065342411E2A377668A3462D2C875D36454B94") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_starter_with_sp1_x86_dvd_u_678360.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4B67D8B07F722A935A7C951885B8A67E99AAD818") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_n_with_sp1_x64_dvd_u_677169.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DA934C41091EF254A82A704E40F9CD6F64002BB5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_n_with_sp1_x86_dvd_u_677370.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5F257496D2A884CECA0A63C65F163679EC49BFC0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_with_sp1_vl_build_x64_dvd_u_677861.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2763E21A736E5F5B5E3FE6EA7D91F5AAC698FED9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_with_sp1_vl_build_x86_dvd_u_677792.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8B7B8EA11260ED0EACA7DFBF6456CA1813F88D20") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_with_sp1_x64_dvd_u_676955.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9F4D6995D4645943F764978DC039D2CA3FEFA9DE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_with_sp1_x86_dvd_u_677053.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5CC99028984C93FEC8D260C31CB8FC226AAE1C6E") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_n_with_sp1_x86_dvd_u_676940.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "42CC05EAF52C275522EE0DD0C353E7D5CB4E8A1C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_n_with_sp1_x64_dvd_u_676828.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "92BFA048E505955D5F6DF6347736EE6CFD870CDD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_with_sp1_x64_dvd_u_676552.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4BDF2661DFFD2A2C745E9893F7DE6B0DE9117801") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_with_sp1_x86_dvd_u_676715.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BA55C02860FC538AA88086D80D2C5F0F6EAE5CB5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_basic_with_sp1_x86_dvd_u_676485.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "71A218451B3EC65095214D4F615D425058635CDF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_n_with_sp1_x64_dvd_u_677743.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E1D9E2594FE8B08D9F4241E4FD2ADD74FDBBF70B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_n_with_sp1_x86_dvd_u_677741.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "055E331287038C78E3BD535BB646D213FF93B5F3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_with_sp1_x64_dvd_u_677663.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AB04AE24BD8514CA16CF39BE9831254540626243") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_with_sp1_x86_dvd_u_677764.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Lithuanian releases without Service Pack 1 begin here.
+            if (txtSHA1HashData.Text == "F5DD5046B7C402DD5FAF2F5008142F37C7A1864C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_vl_build_x86_dvd_x15-70993.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9855DD50C05F6177714C31B8C7314CBBB63F22DE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_vl_build_x64_dvd_x15-70997.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F04F9DE594D8330817CCC4A20684BBB64C63BFC3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_n_x86_dvd_x16-13658.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C4E158DDBB8E200FFE741375227D3D3F432B0DE0") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_n_x64_dvd_x16-13659.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "ECF7AB4C57D6A327C11FB8D4A4E975FB59AFEE0C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_starter_n_x86_dvd_x16-15941.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5A4AB7B2B608144269B6D12ECE25F1CFC52C92B5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_n_x86_dvd_x16-13584.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B6C5C53A4D6EA1E8B0ACE306CC309E705BC3FE74") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_n_x64_dvd_x16-13586.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3B1D727633E4933BBA7005D5BB4BCE336BB548BA") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_n_x64_dvd_x16-13494.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4F15C2D13465B1A2AF7F0E9A12A3AE57625C95E7") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_n_x86_dvd_x16-13492.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5D18C3FA08C19D1A118884BB14A2C0E943FF09BC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_n_x64_dvd_x16-11911.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FDE7C9237C74C4B3CCDBB9D369AE585B6D916009") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_n_x86_dvd_x16-11903.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "75D6C6AEB4149F93762FADF2CBE3175438DD3E80") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_x86_dvd_x15-65941.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "454757D8F2D14F40C31D86691498EED027EE9BF4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_ultimate_x64_dvd_x15-65942.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3CFA8B9EDB7FA13A56C63E1C110125F46EB88BCE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_starter_x86_dvd_x15-69374.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BA54002E35E00F4A93CCEC3410DC4DF693CE2F8B") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_x64_dvd_x15-65825.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2BFBA4265ABF14F6117B4D159EBCFA7CFF0B3748") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_professional_x86_dvd_x15-65824.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "253584806435351631E775241DA000D8804D19FA") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_x64_dvd_x15-65753.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7B05E97E03E3CAE4A2CC14E6C6CFAB21E7D3C2EE") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_premium_x86_dvd_x15-65752.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F10AC8BB9915DE71C36BB180F3FAA9C3B360E879") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_home_basic_x86_dvd_x15-65681.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "71D3494858F5B411B36DC855E5AC69271F0C58D5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x64) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_x64_dvd_x15-70709.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D8BDE53F98E66180B316175C52139E63DEE573FD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise (x86) - DVD (Lithuanian) " + "\r\n" + @"File Name: lt_windows_7_enterprise_x86_dvd_x15-70705.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Norwegian entries start here, with SP1 releases first and then the original
+            // releases.
+            if (txtSHA1HashData.Text == "F0B02FA19AFF1DC752C60ED6F83A1CC5A2029E80") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_n_with_sp1_x86_dvd_u_677608.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8636F44039B9C3D2E16F4206A4DAD6E1F2F3A302") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_n_with_sp1_x64_dvd_u_677554.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6F487F2A523C3DE8E2D9C9D113B42C56AE7A10DC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_with_sp1_x64_dvd_u_677314.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2ADD96C938E93C40FDAB7154748BEFED18AB35E5") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_with_sp1_x86_dvd_u_677451.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9158F697DC3BD38A72323756FD066F3CCDA9B0AF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_starter_n_with_sp1_x86_dvd_u_678475.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6823F9CF153B9197C29A2879EA88AA3A8D1A6957") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_starter_with_sp1_x86_dvd_u_678386.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EBE07009DAF8DA4229B90EAEB1EE4A978E9365B8") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_n_with_sp1_x64_dvd_u_677194.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BE85C0B6AD39F8C7AF86700F64F7E4ABF478026A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_n_with_sp1_x86_dvd_u_677295.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FD96CC466AD5B7F0A95FD38017D4494D954437F4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_with_sp1_vl_build_x64_dvd_u_677881.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "400430CF9A39A7718AA7E2BD5F28B970C30B2130") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1, VL Build (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_with_sp1_vl_build_x86_dvd_u_677805.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A4FD9856077028B518F48A2185F53524EBEADBA9") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_with_sp1_x64_dvd_u_676929.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2A052522BF16E4B5074EF645D819E1E6EAAC80B1") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_with_sp1_x86_dvd_u_677078.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DF264BBE71159C3A70B031D87B050D0CD030FC04") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_n_with_sp1_x86_dvd_u_676883.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5F29016656FD04856793735C8EEC5AF451498C2A") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_n_with_sp1_x64_dvd_u_676832.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BC700F914E536AA2FDD9676423B182DBC89AA5FA") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_with_sp1_x64_dvd_u_676528.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4C033175B728687623DDB308052802316DE30F86") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_with_sp1_x86_dvd_u_676724.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3C60BEBD0F491296E059CC1FBBB339BD5A9C7D46") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Basic with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_basic_with_sp1_x86_dvd_u_676479.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0843E9A5109737AC042D89911C5E96E7E00327A6") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_n_with_sp1_x64_dvd_u_677760.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6A11253C3365546705857C48064C70ADE17F4F00") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_n_with_sp1_x86_dvd_u_677755.iso";
+            textBox1.Text = lblTitle6.Text;
+            // In this group the x86 Enterprise SP1 entry comes before the x64 one. The order has
+            // no effect, because each checksum is distinct.
+            if (txtSHA1HashData.Text == "C15F654B617F3B6F6E3700CF73159DAEA8CAC8FD") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_with_sp1_x86_dvd_u_677679.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "27E9BF51223B6B15FB89CFD92B91A67A6AEB6831") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise with Service Pack 1 (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_with_sp1_x64_dvd_u_677665.iso";
+            textBox1.Text = lblTitle6.Text;
+            // Norwegian releases without Service Pack 1 begin here, running to the end of the
+            // method.
+            if (txtSHA1HashData.Text == "255E83641D4E4E987A468220290147DDCB77BDEC") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_vl_build_x64_dvd_x15-71171.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4B05E9ACB20AA182AB98895EB7C829067C7BC253") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional, VL Build (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_vl_build_x86_dvd_x15-71167.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "74230D9F9F0A5C908C39CC441F9DD774F409B543") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_n_x86_dvd_x16-13660.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "46F9EB3BB9E694F62E7CF182037BA6F2ED16BDFB") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate N (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_n_x64_dvd_x16-13661.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4AD79A8510E0F8FB38CE684DF885CAA10D5865CF") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter N (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_starter_n_x86_dvd_x16-15942.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "03C33D35C734BA58B642B7FC7246CB34A50D5599") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_n_x64_dvd_x16-13590.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "28C14091677AAE29057134610C5B816C21C65A43") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional N (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_n_x86_dvd_x16-13588.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "22A0585C4C45E38FCAD9C9320E7946D9E4AE3C66") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_n_x64_dvd_x16-13498.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "ADC90C48E88C5B8ACF2178903F87A0EF79B27C1C") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Home Premium N (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_home_premium_n_x86_dvd_x16-13496.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CA9EF2DF638EC5A996FD3DD694AA53D9356630B1") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_n_x86_dvd_x16-12128.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4E990B627D7FD90D99AA9C47C8827359E24F45E3") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Enterprise N (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_enterprise_n_x64_dvd_x16-12136.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C000032D8388EDC4DD3D3C09632FB352B6C18ED4") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_x86_dvd_x15-65943.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "940E0144334C04B7C8BFE59D7BEB774B7CBE9D1F") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Ultimate (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_ultimate_x64_dvd_x15-65944.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "23E89B7FACD722D256853C0510AEAD7E00DA66C6") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Starter (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_starter_x86_dvd_x15-69375.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "85A507ADA9AF6A52BCE316DAC00EA9761C8DF7F2") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x64) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_x64_dvd_x15-65827.iso";
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "61625AD927D164DE74FF3E9A823C17C13C98F75F") lblTitle6.Text = @"GENUINE (MSDN) - Windows 7 Professional (x86) - DVD (Norwegian) " + "\r\n" + @"File Name: no_windows_7_professional_x86_dvd_x15-65826.iso";
+            // This is the last copy into textBox1. After it, textBox1 and lblTitle6 hold the same
+            // text, whether or not any checksum matched.
+            textBox1.Text = lblTitle6.Text;
+        }
+    }
+}
