@@ -22,214 +22,208 @@ namespace Md5Creator
         /// </summary>
         private void Hash15()
         {
-            // Every key in this first block, down to the one before the Windows 8 entries, starts
-            // with one space before the 40 hex characters. These entries match only when
-            // txtSHA1HashData also starts with exactly one space. A bare 40-character value
-            // matches none of them, and a bare value is the form the later keys use. If the code
-            // that fills txtSHA1HashData changes its padding, only one of the two blocks can still
-            // match.
-            if (txtSHA1HashData.Text == " 5FA2F3F1B15D592278055B1DEDDE01C7A80AE2B2") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_POLISH_MLF_X20-82448.ISO";
+            // Every key is the bare 40 uppercase hex characters, the form the verification puts in
+            // txtSHA1HashData.
+            if (txtSHA1HashData.Text == "5FA2F3F1B15D592278055B1DEDDE01C7A80AE2B2") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_POLISH_MLF_X20-82448.ISO";
             // textBox1 is reassigned after every check, not only after a hit, so it always ends
             // equal to lblTitle6. Because of that, the order of these pairs can change without
             // changing what textBox1 shows.
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 5B50E11568D9A7993E545C6563690E5F593BF26C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_PORTUGUESE_MLF_X20-82450.ISO";
+            if (txtSHA1HashData.Text == "5B50E11568D9A7993E545C6563690E5F593BF26C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_PORTUGUESE_MLF_X20-82450.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " E761C62A2FFDE2589BBE0B8B70388ED344F0C352") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_ROMANIAN_MLF_X20-82452.ISO";
+            if (txtSHA1HashData.Text == "E761C62A2FFDE2589BBE0B8B70388ED344F0C352") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_ROMANIAN_MLF_X20-82452.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 342F5B849D3270FDA89C1AC768D076A668C08EF4") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (RUSSIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_RUSSIAN_MLF_X20-82454.ISO";
+            if (txtSHA1HashData.Text == "342F5B849D3270FDA89C1AC768D076A668C08EF4") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (RUSSIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_RUSSIAN_MLF_X20-82454.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " F613D5496C7E01217D00C9439BDFCE7896F1A833") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SERBIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SERBIAN_LATIN_MLF_X20-82456.ISO";
+            if (txtSHA1HashData.Text == "F613D5496C7E01217D00C9439BDFCE7896F1A833") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SERBIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SERBIAN_LATIN_MLF_X20-82456.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 0E75784262A57E19B88354055EFAFFD9FDE0F44D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SLOVAK_MLF_X20-82458.ISO";
+            if (txtSHA1HashData.Text == "0E75784262A57E19B88354055EFAFFD9FDE0F44D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SLOVAK_MLF_X20-82458.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 5802D82FC662AE0E0D9B52D5E641554D1D90336A") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SLOVENIAN_MLF_X20-82460.ISO";
+            if (txtSHA1HashData.Text == "5802D82FC662AE0E0D9B52D5E641554D1D90336A") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SLOVENIAN_MLF_X20-82460.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " BDD46768B9908B7C4BA2E0CF557FB79E431247F2") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SPANISH LATINAM) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SPANISH_LATAM_MLF_X20-82464.ISO";
+            if (txtSHA1HashData.Text == "BDD46768B9908B7C4BA2E0CF557FB79E431247F2") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SPANISH LATINAM) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SPANISH_LATAM_MLF_X20-82464.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " E8985AE9AF31F6FCA98ED307A03536D0EEE87495") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SPANISH_MLF_X20-82462.ISO";
+            if (txtSHA1HashData.Text == "E8985AE9AF31F6FCA98ED307A03536D0EEE87495") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SPANISH_MLF_X20-82462.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " B4FCC0A2C34E494C7D37ABCB909951B6948D9DF0") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SWEDISH_MLF_X20-82466.ISO";
+            if (txtSHA1HashData.Text == "B4FCC0A2C34E494C7D37ABCB909951B6948D9DF0") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_SWEDISH_MLF_X20-82466.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 632078573640A16ED01E44B4ACA290801662FBE7") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (THAI) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_THAI_MLF_X20-82468.ISO";
+            if (txtSHA1HashData.Text == "632078573640A16ED01E44B4ACA290801662FBE7") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (THAI) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_THAI_MLF_X20-82468.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 22ACF3E498C28B01C8B9C85794573EDFB8CA7A46") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (TURKISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_TURKISH_MLF_X20-82470.ISO";
+            if (txtSHA1HashData.Text == "22ACF3E498C28B01C8B9C85794573EDFB8CA7A46") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (TURKISH) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_TURKISH_MLF_X20-82470.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 0561A58257F36FC2A6C3B11A816B957EA394DAD3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (UKRAINIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_UKRAINIAN_MLF_X20-82472.ISO";
+            if (txtSHA1HashData.Text == "0561A58257F36FC2A6C3B11A816B957EA394DAD3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO VL Version 1511 (x64) - DVD (UKRAINIAN) \r\nFile Name: SW_DVD5_WIN_PRO_10_1511_64BIT_UKRAINIAN_MLF_X20-82472.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            // The KN entries are the only 32-bit images in the space-prefixed block that come
+            // The KN entries are the only 32-bit images in the Windows 10 block that come
             // before the N x32 run. Ordering has no effect on the result unless two keys are
             // equal.
-            if (txtSHA1HashData.Text == " 266140F4A68668EF0202E4613EA8A99A08A75F85") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO KN VL Version 1511 (x32) - DVD (KOREAN) \r\nFile Name: SW_DVD5_WIN_PRO_KN_10_1511_32BIT_KOREAN_MLF_X20-82473.ISO";
+            if (txtSHA1HashData.Text == "266140F4A68668EF0202E4613EA8A99A08A75F85") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO KN VL Version 1511 (x32) - DVD (KOREAN) \r\nFile Name: SW_DVD5_WIN_PRO_KN_10_1511_32BIT_KOREAN_MLF_X20-82473.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 9E9A042A3D56DCF3F5811A39BAAB548FBEB7CC47") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO KN VL Version 1511 (x64) - DVD (KOREAN) \r\nFile Name: SW_DVD5_WIN_PRO_KN_10_1511_64BIT_KOREAN_MLF_X20-82474.ISO";
+            if (txtSHA1HashData.Text == "9E9A042A3D56DCF3F5811A39BAAB548FBEB7CC47") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO KN VL Version 1511 (x64) - DVD (KOREAN) \r\nFile Name: SW_DVD5_WIN_PRO_KN_10_1511_64BIT_KOREAN_MLF_X20-82474.ISO";
             textBox1.Text = lblTitle6.Text;
 
             // The N x32 run below pairs with the N x64 run that follows it. Each language appears
             // once per architecture, with its own key and file name.
-            if (txtSHA1HashData.Text == " A0DAB08262DDF8AA9596F3F181E69FF3716E5744") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (BULGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_BULGARIAN_MLF_X20-82475.ISO";
+            if (txtSHA1HashData.Text == "A0DAB08262DDF8AA9596F3F181E69FF3716E5744") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (BULGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_BULGARIAN_MLF_X20-82475.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 22A206881786F6A94082CE6DEB4ED56BDC021211") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (CROATIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_CROATIAN_MLF_X20-82477.ISO";
+            if (txtSHA1HashData.Text == "22A206881786F6A94082CE6DEB4ED56BDC021211") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (CROATIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_CROATIAN_MLF_X20-82477.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 33B22A39F0DFDD03CEFF758D241608D15B171BE5") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (CZECH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_CZECH_MLF_X20-82479.ISO";
+            if (txtSHA1HashData.Text == "33B22A39F0DFDD03CEFF758D241608D15B171BE5") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (CZECH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_CZECH_MLF_X20-82479.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 563FE95138D683C2A1A6F682DCBF9D325D938B46") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (DANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_DANISH_MLF_X20-82481.ISO";
+            if (txtSHA1HashData.Text == "563FE95138D683C2A1A6F682DCBF9D325D938B46") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (DANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_DANISH_MLF_X20-82481.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " D8B66CCC0FBCD830825F2A8CEC47A4C01ADEC160") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (DUTCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_DUTCH_MLF_X20-82483.ISO";
+            if (txtSHA1HashData.Text == "D8B66CCC0FBCD830825F2A8CEC47A4C01ADEC160") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (DUTCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_DUTCH_MLF_X20-82483.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 61C63B1F656BA1191094E040FA90F6C8B1A25675") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ENGLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ENGLISH_MLF_X20-82485.ISO";
+            if (txtSHA1HashData.Text == "61C63B1F656BA1191094E040FA90F6C8B1A25675") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ENGLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ENGLISH_MLF_X20-82485.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " E3F388D4BA7D695736F67D7004321DC1C4C145F5") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ENG INTL) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ENG_INTL_MLF_X20-82487.ISO";
+            if (txtSHA1HashData.Text == "E3F388D4BA7D695736F67D7004321DC1C4C145F5") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ENG INTL) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ENG_INTL_MLF_X20-82487.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 6234FCF3981D2040A14077B7E6C581D219A474CB") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ESTONIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ESTONIAN_MLF_X20-82489.ISO";
+            if (txtSHA1HashData.Text == "6234FCF3981D2040A14077B7E6C581D219A474CB") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ESTONIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ESTONIAN_MLF_X20-82489.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 90E37C6172EAD4FA692B232662D88A2DA69CD4F3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (FINNISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_FINNISH_MLF_X20-82491.ISO";
+            if (txtSHA1HashData.Text == "90E37C6172EAD4FA692B232662D88A2DA69CD4F3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (FINNISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_FINNISH_MLF_X20-82491.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 1C3B3EBF3243BFCA343BB3355220DE20B0030EAF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (FRENCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_FRENCH_MLF_X20-82493.ISO";
+            if (txtSHA1HashData.Text == "1C3B3EBF3243BFCA343BB3355220DE20B0030EAF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (FRENCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_FRENCH_MLF_X20-82493.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 048CFCFDCC163C28C15E40F12DD57193D28D8470") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (GERMAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_GERMAN_MLF_X20-82495.ISO";
+            if (txtSHA1HashData.Text == "048CFCFDCC163C28C15E40F12DD57193D28D8470") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (GERMAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_GERMAN_MLF_X20-82495.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " F8028D2433930492FC2F20A37080255C741BCE67") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (GREEK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_GREEK_MLF_X20-82497.ISO";
+            if (txtSHA1HashData.Text == "F8028D2433930492FC2F20A37080255C741BCE67") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (GREEK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_GREEK_MLF_X20-82497.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 959B6A1E2EF01CD06DC1E31F4C97E672956054EB") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (HUNGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_HUNGARIAN_MLF_X20-82499.ISO";
+            if (txtSHA1HashData.Text == "959B6A1E2EF01CD06DC1E31F4C97E672956054EB") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (HUNGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_HUNGARIAN_MLF_X20-82499.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 1A0FE517AC2A09FE6BE51A6637CB9E3779629867") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ITALIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ITALIAN_MLF_X20-82501.ISO";
+            if (txtSHA1HashData.Text == "1A0FE517AC2A09FE6BE51A6637CB9E3779629867") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ITALIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ITALIAN_MLF_X20-82501.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " D7C38E51A1EC85F4E829A3AE939FE4AD85834414") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (LATVIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_LATVIAN_MLF_X20-82503.ISO";
+            if (txtSHA1HashData.Text == "D7C38E51A1EC85F4E829A3AE939FE4AD85834414") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (LATVIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_LATVIAN_MLF_X20-82503.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 756A02B74371885DBCD4B39EA2E25612C501F5EF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (LITHUANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_LITHUANIAN_MLF_X20-82505.ISO";
+            if (txtSHA1HashData.Text == "756A02B74371885DBCD4B39EA2E25612C501F5EF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (LITHUANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_LITHUANIAN_MLF_X20-82505.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 2453255A60B427E5B144AB5C5767A0FEE5EA1CC1") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (NORWEGIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_NORWEGIAN_MLF_X20-82507.ISO";
+            if (txtSHA1HashData.Text == "2453255A60B427E5B144AB5C5767A0FEE5EA1CC1") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (NORWEGIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_NORWEGIAN_MLF_X20-82507.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " C988778B6D1EFEA7EE7901A92CE796E38365682E") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_POLISH_MLF_X20-82509.ISO";
+            if (txtSHA1HashData.Text == "C988778B6D1EFEA7EE7901A92CE796E38365682E") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_POLISH_MLF_X20-82509.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 21FADF6419EA903FCF677ED9A81160E90BF4C0F9") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_PORTUGUESE_MLF_X20-82511.ISO";
+            if (txtSHA1HashData.Text == "21FADF6419EA903FCF677ED9A81160E90BF4C0F9") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_PORTUGUESE_MLF_X20-82511.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 6541223167F0C00AAEB12F3839A8C079329B2B1E") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ROMANIAN_MLF_X20-82513.ISO";
+            if (txtSHA1HashData.Text == "6541223167F0C00AAEB12F3839A8C079329B2B1E") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_ROMANIAN_MLF_X20-82513.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 3FC678241F6BAC0DFF44002C54BEC65EC4302BDA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SLOVAK_MLF_X20-82515.ISO";
+            if (txtSHA1HashData.Text == "3FC678241F6BAC0DFF44002C54BEC65EC4302BDA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SLOVAK_MLF_X20-82515.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 9206308C06276F31B974EE92A5495577A9E88806") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SLOVENIAN_MLF_X20-82517.ISO";
+            if (txtSHA1HashData.Text == "9206308C06276F31B974EE92A5495577A9E88806") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SLOVENIAN_MLF_X20-82517.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 8CA4F00DAC58FB9EF20F506E79CABD5558748272") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SPANISH_MLF_X20-82519.ISO";
+            if (txtSHA1HashData.Text == "8CA4F00DAC58FB9EF20F506E79CABD5558748272") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SPANISH_MLF_X20-82519.ISO";
             textBox1.Text = lblTitle6.Text;
 
             // No blank line separates this pair from the next one. That spacing has no effect,
             // because each if is a separate statement.
-            if (txtSHA1HashData.Text == " 8D9C7523A0479CB78EBA50045309B2D63B796D8C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SWEDISH_MLF_X20-82521.ISO";
+            if (txtSHA1HashData.Text == "8D9C7523A0479CB78EBA50045309B2D63B796D8C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x32) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_32BIT_SWEDISH_MLF_X20-82521.ISO";
             textBox1.Text = lblTitle6.Text;
-            // This starts the N x64 run. Its keys also carry the leading space, so the same
-            // padding rule applies as for the x32 run above.
-            if (txtSHA1HashData.Text == " D514CEFE942FEC686099A5C90FF3F9C16C64BACF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (BULGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_BULGARIAN_MLF_X20-82476.ISO";
-            textBox1.Text = lblTitle6.Text;
-
-            if (txtSHA1HashData.Text == " 292CFD868231B2F869797016713E69D190BCD141") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (CROATIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_CROATIAN_MLF_X20-82478.ISO";
+            // This starts the N x64 run.
+            if (txtSHA1HashData.Text == "D514CEFE942FEC686099A5C90FF3F9C16C64BACF") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (BULGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_BULGARIAN_MLF_X20-82476.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 1A3481B7C985ED94A2D610DDEE0E756AB68938CE") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (CZECH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_CZECH_MLF_X20-82480.ISO";
+            if (txtSHA1HashData.Text == "292CFD868231B2F869797016713E69D190BCD141") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (CROATIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_CROATIAN_MLF_X20-82478.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 80876FE81B5F5881F779B151EFD9D6E3E61CA328") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (DANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_DANISH_MLF_X20-82482.ISO";
+            if (txtSHA1HashData.Text == "1A3481B7C985ED94A2D610DDEE0E756AB68938CE") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (CZECH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_CZECH_MLF_X20-82480.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 18AC067AB8DC01160362C1D896F6CC341904B5DE") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (DUTCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_DUTCH_MLF_X20-82484.ISO";
+            if (txtSHA1HashData.Text == "80876FE81B5F5881F779B151EFD9D6E3E61CA328") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (DANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_DANISH_MLF_X20-82482.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " A57AFC24935EE190148EF4C05B1D74404C190E97") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ENGLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ENGLISH_MLF_X20-82486.ISO";
+            if (txtSHA1HashData.Text == "18AC067AB8DC01160362C1D896F6CC341904B5DE") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (DUTCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_DUTCH_MLF_X20-82484.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " CEB7049D732BDE939D2B152392130EFE160FF7AA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ENG INTL) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ENG_INTL_MLF_X20-82488.ISO";
+            if (txtSHA1HashData.Text == "A57AFC24935EE190148EF4C05B1D74404C190E97") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ENGLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ENGLISH_MLF_X20-82486.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 601B3C376B6FBD62B2877286AB752AB524221D1D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ESTONIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ESTONIAN_MLF_X20-82490.ISO";
+            if (txtSHA1HashData.Text == "CEB7049D732BDE939D2B152392130EFE160FF7AA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ENG INTL) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ENG_INTL_MLF_X20-82488.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 2B27E877C8EA056F4E6B838B63AECA057FF022B3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (FINNISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_FINNISH_MLF_X20-82492.ISO";
+            if (txtSHA1HashData.Text == "601B3C376B6FBD62B2877286AB752AB524221D1D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ESTONIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ESTONIAN_MLF_X20-82490.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 3AAE9A59811206BA54F377A6049642B56DDB5D19") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (FRENCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_FRENCH_MLF_X20-82494.ISO";
+            if (txtSHA1HashData.Text == "2B27E877C8EA056F4E6B838B63AECA057FF022B3") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (FINNISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_FINNISH_MLF_X20-82492.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 57B47E671F4A95E5368351DAC2A0B9782AF977CC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (GERMAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_GERMAN_MLF_X20-82496.ISO";
+            if (txtSHA1HashData.Text == "3AAE9A59811206BA54F377A6049642B56DDB5D19") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (FRENCH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_FRENCH_MLF_X20-82494.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 93968D68086C9F45087CE3A575488CBEF866C17D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (GREEK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_GREEK_MLF_X20-82498.ISO";
+            if (txtSHA1HashData.Text == "57B47E671F4A95E5368351DAC2A0B9782AF977CC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (GERMAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_GERMAN_MLF_X20-82496.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 094B66D910BDDC98EDAB5EA0135527D4ACCF1BDA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (HUNGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_HUNGARIAN_MLF_X20-82500.ISO";
+            if (txtSHA1HashData.Text == "93968D68086C9F45087CE3A575488CBEF866C17D") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (GREEK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_GREEK_MLF_X20-82498.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 71090090E2C8FC2EE393E61997C7E74F29F91892") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ITALIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ITALIAN_MLF_X20-82502.ISO";
+            if (txtSHA1HashData.Text == "094B66D910BDDC98EDAB5EA0135527D4ACCF1BDA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (HUNGARIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_HUNGARIAN_MLF_X20-82500.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " B2330BA8D850E573A608CDB030992C584527E358") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (LATVIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_LATVIAN_MLF_X20-82504.ISO";
+            if (txtSHA1HashData.Text == "71090090E2C8FC2EE393E61997C7E74F29F91892") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ITALIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ITALIAN_MLF_X20-82502.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " C656C39153523CC3668D6B0C5E4265FC3C25744C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (LITHUANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_LITHUANIAN_MLF_X20-82506.ISO";
+            if (txtSHA1HashData.Text == "B2330BA8D850E573A608CDB030992C584527E358") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (LATVIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_LATVIAN_MLF_X20-82504.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 9A202D9D4F34F6069946F11CBC07A7F4387C42FC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (NORWEGIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_NORWEGIAN_MLF_X20-82508.ISO";
+            if (txtSHA1HashData.Text == "C656C39153523CC3668D6B0C5E4265FC3C25744C") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (LITHUANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_LITHUANIAN_MLF_X20-82506.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " AB6EDF2DA8087D29A91F97C3356F8E90F6B908A0") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_POLISH_MLF_X20-82510.ISO";
+            if (txtSHA1HashData.Text == "9A202D9D4F34F6069946F11CBC07A7F4387C42FC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (NORWEGIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_NORWEGIAN_MLF_X20-82508.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 6C0C292EC934F3EC0168702F4A16A227F96364CA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_PORTUGUESE_MLF_X20-82512.ISO";
+            if (txtSHA1HashData.Text == "AB6EDF2DA8087D29A91F97C3356F8E90F6B908A0") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (POLISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_POLISH_MLF_X20-82510.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 36B8DC9065CBC51B7C6DC4ABB0542219D5187B43") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ROMANIAN_MLF_X20-82514.ISO";
+            if (txtSHA1HashData.Text == "6C0C292EC934F3EC0168702F4A16A227F96364CA") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (PORTUGUESE) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_PORTUGUESE_MLF_X20-82512.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 795091B043B110721B6DA934ABD4E9141F442FAC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SLOVAK_MLF_X20-82516.ISO";
+            if (txtSHA1HashData.Text == "36B8DC9065CBC51B7C6DC4ABB0542219D5187B43") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (ROMANIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_ROMANIAN_MLF_X20-82514.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 354E00294506B17930E86F496FAC5357324F73E1") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SLOVENIAN_MLF_X20-82518.ISO";
+            if (txtSHA1HashData.Text == "795091B043B110721B6DA934ABD4E9141F442FAC") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SLOVAK) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SLOVAK_MLF_X20-82516.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 732128FCD64DA4A0322B85FF731AD035D36801B6") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SPANISH_MLF_X20-82520.ISO";
+            if (txtSHA1HashData.Text == "354E00294506B17930E86F496FAC5357324F73E1") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SLOVENIAN) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SLOVENIAN_MLF_X20-82518.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            if (txtSHA1HashData.Text == " 91D17BFA70DAE33BE86113230E5D7E4747E6AA26") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SWEDISH_MLF_X20-82522.ISO";
+            if (txtSHA1HashData.Text == "732128FCD64DA4A0322B85FF731AD035D36801B6") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SPANISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SPANISH_MLF_X20-82520.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            // From here on the keys have no leading space. They match only a bare 40-character
-            // uppercase value, not the space-prefixed form used above.
+            if (txtSHA1HashData.Text == "91D17BFA70DAE33BE86113230E5D7E4747E6AA26") lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 PRO N VL Version 1511 (x64) - DVD (SWEDISH) \r\nFile Name: SW_DVD5_WIN_PRO_N_10_1511_64BIT_SWEDISH_MLF_X20-82522.ISO";
+            textBox1.Text = lblTitle6.Text;
+
+            // The Windows 8 entries start here.
             if (txtSHA1HashData.Text == "22D680EC53336BEE8A5B276A972CEBA104787F62") lblTitle6.Text = "GENUINE (MSDN) - Windows 8 (multiple editions) (x86) - DVD (English) \r\nFile Name: en_windows_8_x86_dvd_915417.iso";
             textBox1.Text = lblTitle6.Text;
 

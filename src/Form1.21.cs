@@ -220,10 +220,7 @@ namespace Md5Creator
             #endregion
 
             #region Check Windows_XP_Professional_N_-_VL_Dutch
-            // This hash is written in lowercase, unlike the others. Because the == comparison is
-            // case-sensitive, this entry matches only when the hash text in the box is lowercase
-            // too.
-            if (txtSHA1HashData.Text == "a1144dc09bde785ff7407616c69ac65c8d315a1d")
+            if (txtSHA1HashData.Text == "A1144DC09BDE785FF7407616C69AC65C8D315A1D")
                 lblTitle6.Text = "GENUINE (MSDN) - Windows XP Professional N - VL (Dutch) \r\nFile Name: nl_win_xp_pro_n_vl.iso";
 
             textBox1.Text = lblTitle6.Text;

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Md5Creator.Properties;
 
 namespace Md5Creator
 {

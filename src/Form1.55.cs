@@ -185,7 +185,7 @@ namespace Md5Creator
                     pictureBox2.Visible = false;
                     label6.Visible = true;
                     label7.Visible = true;
-
+                    verifyiso.Enabled = true;
                     
                 }
             }
@@ -932,6 +932,22 @@ namespace Md5Creator
            try
            {
                txtSHA1HashData.Text = WindowsGenuine_ISOVerifier.Shej.MyTextBoxValue;
+               HashCheck();
+               
+               MyTextBoxValue1 = textBox1.Text;
+               txtSHA1HashData.Text = "";
+               textBox1.Text = "";
+
+               lblTitle6.Text = "";
+               lblTitle5.Text = "";
+           }
+           catch
+           { }
+
+       }
+
+       private void HashCheck()
+       {
                Hashonline();
                Hashonline1();
                Hashonline2();
@@ -997,17 +1013,6 @@ namespace Md5Creator
                Hash52a();
                Hash53();
                Hash54();
-               
-               MyTextBoxValue1 = textBox1.Text;
-               txtSHA1HashData.Text = "";
-               textBox1.Text = "";
-
-               lblTitle6.Text = "";
-               lblTitle5.Text = "";
-           }
-           catch
-           { }
-
        }
 
        private void helpPomoćToolStripMenuItem_Click(object sender, EventArgs e)
