@@ -16,31 +16,35 @@ namespace Md5Creator
 
     public static string MyTextBoxValue1;
 
+    // Where button1_Click saves the chosen path and name before Application.Restart.
+    static readonly string SavedPath = Path.Combine(Path.GetTempPath(), "Md5Creator_path.txt");
+    static readonly string SavedName = Path.Combine(Path.GetTempPath(), "Md5Creator_name.txt");
+
     public Form1()
     {
         InitializeComponent();
 
         // Read back once what button1_Click saved before Application.Restart.
-        if (File.Exists(Path.Combine(Path.GetTempPath(), "Md5Creator_path.txt")))
+        if (File.Exists(SavedPath))
         {
-            FileTextBox.Text = File.ReadAllText(Path.Combine(Path.GetTempPath(), "Md5Creator_path.txt"));
-            File.Delete(Path.Combine(Path.GetTempPath(), "Md5Creator_path.txt"));
+            FileTextBox.Text = File.ReadAllText(SavedPath);
+            File.Delete(SavedPath);
         }
-        if (File.Exists(Path.Combine(Path.GetTempPath(), "Md5Creator_name.txt")))
+        if (File.Exists(SavedName))
         {
-            textBox4.Text = File.ReadAllText(Path.Combine(Path.GetTempPath(), "Md5Creator_name.txt"));
-            File.Delete(Path.Combine(Path.GetTempPath(), "Md5Creator_name.txt"));
+            textBox4.Text = File.ReadAllText(SavedName);
+            File.Delete(SavedName);
         }
     }
 
     private void SaveToFile()
     {
-        File.WriteAllText(Path.Combine(Path.GetTempPath(), "Md5Creator_path.txt"), FileTextBox.Text);
+        File.WriteAllText(SavedPath, FileTextBox.Text);
     }
 
     private void SaveToFile1()
     {
-        File.WriteAllText(Path.Combine(Path.GetTempPath(), "Md5Creator_name.txt"), textBox4.Text);
+        File.WriteAllText(SavedName, textBox4.Text);
     }
 
     private void FileSize1()
@@ -149,9 +153,10 @@ namespace Md5Creator
                 }
                 sha1.TransformBlock(buffer, 0, read, null, 0);
                 done += read;
-                if ((int)(done * 100 / stream.Length) != percent)
+                int now = (int)(done * 100 / stream.Length);
+                if (now != percent)
                 {
-                    percent = (int)(done * 100 / stream.Length);
+                    percent = now;
                     BackgroundWorker.ReportProgress(percent);
                 }
             }
