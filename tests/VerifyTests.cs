@@ -68,7 +68,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
             });
         }
 
-        // Keys that once began with a space (Hash14, the head of Hash15) or were lower case (Form1.21.cs).
+        // Keys that once began with a space (Hash14, the head of Hash15) or were lower case (Hash16).
         [Theory]
         [InlineData("27BF2A3C9735FA10B0C64F637A4559C460D40EAA", "SW_DVD5_WIN_EDU_N_10_1511_32BIT_CZECH_MLF_X20-82223.ISO")]
         [InlineData("5FA2F3F1B15D592278055B1DEDDE01C7A80AE2B2", "SW_DVD5_WIN_PRO_10_1511_64BIT_POLISH_MLF_X20-82448.ISO")]
