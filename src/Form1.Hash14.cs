@@ -356,7 +356,7 @@ namespace Md5Creator
                 lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 ENT N VL Version 1511 (x64) - DVD (ESTONIAN) " + Environment.NewLine + "File Name: SW_DVD5_WIN_ENT_N_10_1511_64BIT_ESTONIAN_MLF_X20-82362.ISO"; textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "4A57CD27997597EFAA7346C5D989F4935F16BFE8")
                 lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 ENT N VL Version 1511 (x64) - DVD (FINNISH) " + Environment.NewLine + "File Name: SW_DVD5_WIN_ENT_N_10_1511_64BIT_FINNISH_MLF_X20-82364.ISO"; textBox1.Text = lblTitle6.Text;
-            if (txtSHA1HashData.Text == "EA8E943E04D65BD699F2A773DC4CD51E1D28E37")
+            if (txtSHA1HashData.Text == "EA8E943E04D65BD699F2A773DC4CD51E1D28E37C")
                 lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 ENT N VL Version 1511 (x64) - DVD (FRENCH) " + Environment.NewLine + "File Name: SW_DVD5_WIN_ENT_N_10_1511_64BIT_FRENCH_MLF_X20-82366.ISO"; textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "2F84860332EBFD05374A6870C5CE1827041C7E98")
                 lblTitle6.Text = "GENUINE  (VLSC) - Windows 10 ENT N VL Version 1511 (x64) - DVD (GERMAN) " + Environment.NewLine + "File Name: SW_DVD5_WIN_ENT_N_10_1511_64BIT_GERMAN_MLF_X20-82368.ISO"; textBox1.Text = lblTitle6.Text;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -41,14 +42,21 @@ namespace WindowsGenuine_ISOVerifier.Tests
             return result;
         }
 
-        [Fact]
-        public void TypedTableKeyShowsItsEntry()
+        // The second key stands in Hash12 and Hash14; Hash14 runs later, so its entry is shown.
+        public static IEnumerable<object[]> TableKeys => new[]
+        {
+            new object[] { "7927CAAAC91DB0179D2097E2D53E61369F68C804", "GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Norwegian) \r\nFile Name: no_windows_7_home_premium_x64_dvd_x15-65755.iso" },
+            new object[] { "EA8E943E04D65BD699F2A773DC4CD51E1D28E37C", "GENUINE  (VLSC) - Windows 10 ENT N VL Version 1511 (x64) - DVD (FRENCH) " + Environment.NewLine + "File Name: SW_DVD5_WIN_ENT_N_10_1511_64BIT_FRENCH_MLF_X20-82366.ISO" },
+        };
+
+        [Theory]
+        [MemberData(nameof(TableKeys))]
+        public void TypedTableKeyShowsItsEntry(string sha1, string entry)
         {
             Ui.Run(() =>
             {
                 using (Site.None())
-                    Assert.Equal("GENUINE (MSDN) - Windows 7 Home Premium (x64) - DVD (Norwegian) \r\nFile Name: no_windows_7_home_premium_x64_dvd_x15-65755.iso",
-                        Check("7927CAAAC91DB0179D2097E2D53E61369F68C804"));
+                    Assert.Equal(entry, Check(sha1));
             });
         }
 
